@@ -173,6 +173,7 @@ namespace BirthDayManager
 			this.tabControl1.Controls.Add(this.manager);
 			this.tabControl1.Controls.Add(this.checker);
 			this.tabControl1.Cursor = System.Windows.Forms.Cursors.Default;
+			this.tabControl1.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
 			this.tabControl1.HotTrack = true;
 			this.tabControl1.Location = new System.Drawing.Point(8, 8);
 			this.tabControl1.Multiline = true;
@@ -181,6 +182,7 @@ namespace BirthDayManager
 			this.tabControl1.Size = new System.Drawing.Size(352, 169);
 			this.tabControl1.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
 			this.tabControl1.TabIndex = 4;
+			this.tabControl1.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.TabControl1DrawItem);
 			this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.TabControl1SelectedIndexChanged);
 			// 
 			// manager
