@@ -1,7 +1,6 @@
 namespace BirthDayManager
 {
 	using System;
-	using System.Windows.Forms;
 
 	// The caller's part: create the dialog with its settings, show it, read the fields back.
 	public class Example
