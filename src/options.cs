@@ -564,9 +564,14 @@ namespace BirthDayManager
 			{
 				save=false;
 			}
-			// Relies on textBox1_Validating having accepted the text. MaxLength 2 keeps it within
-			// -9..99.
-			predays=System.Convert.ToInt16(textBox1.Text);
+			// Closing can come before textBox1_Validating has accepted the text (Escape, the
+			// title-bar close), so a text that is not a number keeps the old value. MaxLength 2
+			// keeps it within -9..99.
+			short days;
+			if(System.Int16.TryParse(textBox1.Text, out days))
+			{
+				predays=days;
+			}
 			showpopup=checkBox1.Checked;
 			genstatistic=checkBox2.Checked;
 			FN=FNc.Checked;
@@ -635,22 +640,30 @@ namespace BirthDayManager
 
 		private void AnulareMouseEnter(object sender, System.EventArgs e)
 		{
+			Font old = Anulare.Font;
 			Anulare.Font = new Font(Anulare.Font,FontStyle.Bold);
+			if(old!=Font) old.Dispose();
 		}
 
 		private void AnulareMouseLeave(object sender, System.EventArgs e)
 		{
+			Font old = Anulare.Font;
 			Anulare.Font = new Font(Anulare.Font,FontStyle.Regular);		
+			if(old!=Font) old.Dispose();
 		}
 
 		private void OKMouseEnter(object sender, System.EventArgs e)
 		{
+			Font old = OK.Font;
 			OK.Font = new Font(OK.Font,FontStyle.Bold);
+			if(old!=Font) old.Dispose();
 		}
 
 		private void OKMouseLeave(object sender, System.EventArgs e)
 		{
+			Font old = OK.Font;
 			OK.Font = new Font(OK.Font,FontStyle.Regular);
+			if(old!=Font) old.Dispose();
 		}
 
 		private void TabControl1SelectedIndexChanged(object sender, System.EventArgs e)

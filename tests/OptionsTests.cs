@@ -73,9 +73,11 @@ namespace BirthDayManager.Tests
 			}
 			using (options f = new options())
 			{
-				f.Shown += delegate { Find<Button>(f, "Anulare").PerformClick(); };
+				// Escape clicks the CancelButton while the box still holds a text that is not a number.
+				f.Shown += delegate { Find<TextBox>(f, "textBox1").Text = "x"; f.CancelButton.PerformClick(); };
 				Assert.Equal(DialogResult.Cancel, f.ShowDialog());
 				Assert.False(f.save);
+				Assert.Equal(2, f.predays);
 			}
 		}
 
