@@ -595,40 +595,39 @@ namespace BirthDayManager
 			try
 			{
 				Font myFont;
-				Brush selBrush,textbrush;
+				Brush backBrush,textbrush;
 				if (e.Index == tabControl1.SelectedIndex)
 				{
 					myFont=new Font(e.Font,FontStyle.Italic);
-					selBrush = new SolidBrush(Color.FromArgb(136,196,249));
+					backBrush = new SolidBrush(Color.FromArgb(136,196,249));
 					textbrush = Brushes.White;
 				   
 				}
 				else
 				{
 					myFont=e.Font;            
-					selBrush = new SolidBrush(e.BackColor);
+					backBrush = new SolidBrush(e.BackColor);
 					textbrush = new SolidBrush(e.ForeColor); 
 				}
-				e.Graphics.FillRectangle(selBrush, 0, 0, tabControl1.Width, tabControl1.Height);
+				e.Graphics.FillRectangle(backBrush, 0, 0, tabControl1.Width, tabControl1.Height);
 				for (int i = 0; i < tabControl1.TabCount; i++)
 				{
 					TabPage tabpage = tabControl1.TabPages[i];
 					string tabname = tabpage.Text;
 					StringFormat sf = new StringFormat();
 					sf.Alignment = StringAlignment.Center;
-					Rectangle recf = tabControl1.GetTabRect(i);
-					Rectangle rectf = recf;
-					rectf = new Rectangle(rectf.X,rectf.Y+3,rectf.Width,rectf.Height-3);
-					e.Graphics.DrawString(tabname,myFont, textbrush,rectf, sf); 
+					Rectangle tabRect = tabControl1.GetTabRect(i);
+					Rectangle textRect = new Rectangle(tabRect.X,tabRect.Y+3,tabRect.Width,tabRect.Height-3);
+					e.Graphics.DrawString(tabname,myFont, textbrush,textRect, sf); 
 					sf.Dispose();
 				}
 				if (e.Index == tabControl1.SelectedIndex)
 				{
 					myFont.Dispose();
-					selBrush.Dispose();
+					backBrush.Dispose();
 				}
 				else
-				{   selBrush.Dispose();
+				{   backBrush.Dispose();
 					textbrush.Dispose();
 				}
 			}
