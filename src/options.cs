@@ -633,7 +633,7 @@ namespace BirthDayManager
 			}
 			catch (System.Exception ex)
 			{
-				System.Windows.Forms.MessageBox.Show(ex.Message.ToString(),"Error Occurred",MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
+				System.Windows.Forms.MessageBox.Show(ex.Message,"Error Occurred",MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
 			}
 		}
 
